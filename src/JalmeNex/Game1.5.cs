@@ -352,7 +352,7 @@ namespace JalmeNex {
         /// Returns a value from min up to but not including max, so (0, 3) yields 0, 1 or 2. Each
         /// call makes a new time-seeded Random.
         /// </summary>
-        public int getnewrandom(int min, int max) {
+        public static int getnewrandom(int min, int max) {
             Random randomnumber = new Random();
             int newnumber = randomnumber.Next(min, max);
             return newnumber;

@@ -416,5 +416,40 @@ namespace JalmeNex
             totalcashblack = newgold;
         }
 
+        /// <summary>
+        /// No level has start positions of its own, so every level starts the same way: the
+        /// computer (Black) with two pawns on the first two cells of the territory met first when
+        /// reading the rows from y = 0, and the player (White, near side at high y) with two pawns
+        /// on the last two cells of the territory met last. Allegiance is set at once, so income,
+        /// building and the computer see the owners from turn 1. Cash is left to the callers.
+        /// </summary>
+        private void setuppositions(bool campaign, int newlevel)
+        {
+            placepawns(8, 0, 1);
+            placepawns(2, x * y - 1, -1);
+            setAllegiance();
+        }
+
+        /// <summary>
+        /// Reads the cells one row at a time from cell start (row y times x plus column) in steps
+        /// of step, takes the territory of the first playable cell it meets and puts the pawn on
+        /// the first two cells of that territory.
+        /// </summary>
+        private void placepawns(int pawn, int start, int step)
+        {
+            int territory = 0;
+            int placed = 0;
+            for (int cell = start; cell >= 0 && cell < x * y && placed < 2; cell += step)
+            {
+                int i = cell % x, j = cell / x;
+                if (territory == 0 && mapBase[i, j] > 0)
+                    territory = mapBase[i, j];
+                if (territory != 0 && mapBase[i, j] == territory)
+                {
+                    mapPosition[i, j] = pawn;
+                    placed++;
+                }
+            }
+        }
     }
 }
