@@ -1151,7 +1151,7 @@ namespace CallMe
             else
             {
                 //this is the logo fading in and out
-                spriteBatch.Draw(logo, viewportRect, new Color(255, 255, 255, opacity));
+                spriteBatch.Draw(logo, viewportRect, new Color(255, 255, 255, (int)opacity));
 
             }
 
