@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using EasyStorage;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -20,6 +21,9 @@ static class Harness
     public static T Start<T>() where T : Game, new()
     {
         SaveDevice.RootDirectory = Path.Combine(Path.GetTempPath(), "saves-" + Guid.NewGuid());
+        // MonoGame shuts its sound down with a disposed game but keeps it marked as started; mark
+        // it unstarted so that the next game of this process starts it again.
+        typeof(SoundEffect).GetField("_systemState", Any).SetValue(null, 0);
         var game = new T();
         StandInPad.Attach();
         game.RunOneFrame();
@@ -38,13 +42,38 @@ static class Harness
         }
     }
 
-    /// <summary>Holds a control for a frame, then lets it go for a frame.</summary>
-    public static void Press(this Game game, string control)
+    /// <summary>The game at its main menu: the logo has passed and Start was pressed on the title.</summary>
+    public static T AtMenu<T>() where T : Game, new()
     {
-        StandInPad.Hold(control);
-        game.Frames(1);
-        StandInPad.Release(control);
-        game.Frames(1);
+        var game = Start<T>();
+        game.Until(() => game.Get<int>("gamestate") == 0);
+        game.Press("start");
+        return game;
+    }
+
+    /// <summary>
+    /// Presses the controls in turn: each is held for a frame, then let go for three, so that the
+    /// menus' 150 ms throttle lets the next stick press through.
+    /// </summary>
+    public static void Press(this Game game, params string[] controls)
+    {
+        foreach (var control in controls)
+        {
+            StandInPad.Hold(control);
+            game.Frames(1);
+            StandInPad.Release(control);
+            game.Frames(3);
+        }
+    }
+
+    /// <summary>Runs frames until done holds, failing after the given number.</summary>
+    public static void Until(this Game game, Func<bool> done, int most = 3000)
+    {
+        for (int frame = 0; !done(); frame++)
+        {
+            Xunit.Assert.True(frame < most, "the game did not get there");
+            game.Frames(1);
+        }
     }
 
     public static T Get<T>(this object owner, string name) => (T)Field(owner, name).GetValue(owner);

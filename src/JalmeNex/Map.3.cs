@@ -113,6 +113,9 @@ namespace JalmeNex
 
         public void clearmap() //reset the map
         {
+            // A new board starts a new match, so the loss counts start again.
+            whitelost = 0;
+            blacklost = 0;
             totalcashwhite = 0;
             totalcashblack = 0;
             // -1,-1 marks that no attack target is stored.
@@ -228,8 +231,8 @@ namespace JalmeNex
         /// </summary>
         public Boolean purchase(int piece, int newx, int newy) //Player purchases new piece
         {
-            // Code 1 skips the roomtobuild check. Every other code needs roomtobuild(true) to be
-            // above zero.
+            // Houses (codes 1 and 7) skip the roomtobuild check. Every other code needs its own
+            // side's roomtobuild to be above zero.
             if (piece == 1 && totalcashwhite > 499)
             {
                 mapPosition[newx, newy] = piece;
@@ -237,7 +240,7 @@ namespace JalmeNex
                 mapFreezemovement[newx, newy] = true;
                 return true;
             }
-            else if (roomtobuild(true) > 0) //only builds elite pieces if there's enough room
+            else if (piece == 7 || roomtobuild(piece < 7) > 0) //only builds elite pieces if there's enough room
             {
                 if (piece == 2 && totalcashwhite > 999)
                 {
@@ -812,10 +815,10 @@ namespace JalmeNex
                                     if (!purchase(11, x, y))
                                         if (!purchase(10, x, y))
                                             if (!purchase(9, x, y))
+                                            {
                                                 if (purchase(8, x, y))
                                                     return true;
-                                                else
-                                                    return true;
+                                            }
                                             else
                                                 return true;
                                         else

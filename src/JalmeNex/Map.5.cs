@@ -429,9 +429,8 @@ namespace JalmeNex
                     if (mapFreezemovement[i, j])
                     {
                         // The height of the freeze marker depends on the piece number: 0, 50 or
-                        // 80. Piece 12 is in both the first and last lists, so it gets two
-                        // markers.
-                        if (getpiecebyposition(i,j) == 2 || getpiecebyposition(i, j) == 4 || getpiecebyposition(i, j) == 5 || getpiecebyposition(i, j) == 8 || getpiecebyposition(i, j) == 10 || getpiecebyposition(i, j) == 12)
+                        // 80, the same for both sides.
+                        if (getpiecebyposition(i,j) == 2 || getpiecebyposition(i, j) == 4 || getpiecebyposition(i, j) == 5 || getpiecebyposition(i, j) == 8 || getpiecebyposition(i, j) == 10 || getpiecebyposition(i, j) == 11)
                         {
                             DrawModel(22, 0f, new Vector3(i * sizeofblock - 750, 0, j * sizeofblock - 750));
                         }

@@ -5,11 +5,27 @@ using Xunit;
 
 public class BoardTests
 {
-    static Map NewMap()
+    /// <summary>A board without art, for the rules that play no sound.</summary>
+    internal static Map NewMap()
     {
         var args = new object[40];
         args[0] = 1f;
         return (Map)System.Activator.CreateInstance(typeof(Map), args);
+    }
+
+    /// <summary>
+    /// Level 0 with only the given pieces on it. Its territories: 1 is row 3 and (4,4), (5,4);
+    /// 2 is (3,4), (3,5); 3 is (6,4), (6,5); 4 is row 6 and (4,5), (5,5).
+    /// </summary>
+    internal static Map LevelZero(Map map, params (int x, int y, int piece)[] pieces)
+    {
+        map.setuplevel(true, 0);
+        var position = map.Get<int[,]>("mapPosition");
+        System.Array.Clear(position);
+        foreach (var (x, y, piece) in pieces)
+            position[x, y] = piece;
+        map.setAllegiance();
+        return map;
     }
 
     static List<(int x, int y)> Cells(Map map, int piece) =>
