@@ -6,6 +6,7 @@ using System.Reflection;
 using EasyStorage;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.GamerServices;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -28,6 +29,18 @@ static class Harness
         StandInPad.Attach();
         game.RunOneFrame();
         return game;
+    }
+
+    /// <summary>The full game rather than the trial, until the result is disposed.</summary>
+    public static IDisposable FullGame()
+    {
+        Guide.IsTrialMode = false;
+        return new TrialAgain();
+    }
+
+    sealed class TrialAgain : IDisposable
+    {
+        public void Dispose() => Guide.IsTrialMode = true;
     }
 
     public static void Frames(this Game game, int count, int milliseconds = 50)

@@ -1,7 +1,6 @@
 using System.IO;
 using CallMe;
 using EasyStorage;
-using Microsoft.Xna.Framework.GamerServices;
 using Xunit;
 
 public class DateTests
@@ -18,12 +17,6 @@ public class DateTests
             game.Press(button);
         }
         game.Until(() => game.Get<int>("line") > 10);
-    }
-
-    internal static Game1 FullGame()
-    {
-        Guide.IsTrialMode = false;
-        return Harness.AtMenu<Game1>();
     }
 
     [Fact]
@@ -53,25 +46,19 @@ public class DateTests
     [Fact]
     public void InTheFullGameALikedResultBanksThePersonalityUnlocksTheNextGirlAndReturnsToTheChoice()
     {
-        try
-        {
-            using var game = FullGame();
-            game.Press("a", "a");
-            Answer(game, Liked);
-            game.Press("a");
+        using var full = Harness.FullGame();
+        using var game = Harness.AtMenu<Game1>();
+        game.Press("a", "a");
+        Answer(game, Liked);
+        game.Press("a");
 
-            Assert.Equal(2, game.Get<int>("gamestate"));
-            Assert.Equal(new[] { 3, 2 }, game.Get<int[]>("permanentqualities")[0..2]);
-            Assert.Equal(1, game.Get<int>("girlsunlocked"));
-            Assert.Equal("Kelly", game.Get<string[]>("nameofgirl")[1]);
-            game.Press("down", "a");
-            Assert.Equal(3, game.Get<int>("gamestate"));
-            Assert.Equal(2, game.Get<int>("girl"));
-        }
-        finally
-        {
-            Guide.IsTrialMode = true;
-        }
+        Assert.Equal(2, game.Get<int>("gamestate"));
+        Assert.Equal(new[] { 3, 2 }, game.Get<int[]>("permanentqualities")[0..2]);
+        Assert.Equal(1, game.Get<int>("girlsunlocked"));
+        Assert.Equal("Kelly", game.Get<string[]>("nameofgirl")[1]);
+        game.Press("down", "a");
+        Assert.Equal(3, game.Get<int>("gamestate"));
+        Assert.Equal(2, game.Get<int>("girl"));
     }
 
     [Fact]
@@ -113,25 +100,19 @@ public class DateTests
     [Fact]
     public void AResultIsSavedAndLoadedBackFromTheMenu()
     {
-        try
-        {
-            using var game = FullGame();
-            game.Press("a", "a");
-            Answer(game, Liked);
-            game.Press("a");
-            Assert.Equal(new[] { "1", "3", "2" }, File.ReadAllLines(Path.Combine(SaveDevice.RootDirectory, "GirlsSave", "Girls")));
+        using var full = Harness.FullGame();
+        using var game = Harness.AtMenu<Game1>();
+        game.Press("a", "a");
+        Answer(game, Liked);
+        game.Press("a");
+        Assert.Equal(new[] { "1", "3", "2" }, File.ReadAllLines(Path.Combine(SaveDevice.RootDirectory, "GirlsSave", "Girls")));
 
-            game.Set("girlsunlocked", 0);
-            game.Set("permanentqualities", new int[5]);
-            game.Press("b", "a");
+        game.Set("girlsunlocked", 0);
+        game.Set("permanentqualities", new int[5]);
+        game.Press("b", "a");
 
-            Assert.Equal(1, game.Get<int>("girlsunlocked"));
-            Assert.Equal(3, game.Get<int[]>("permanentqualities")[0]);
-            Assert.Equal(2, game.Get<int[]>("permanentqualities")[1]);
-        }
-        finally
-        {
-            Guide.IsTrialMode = true;
-        }
+        Assert.Equal(1, game.Get<int>("girlsunlocked"));
+        Assert.Equal(3, game.Get<int[]>("permanentqualities")[0]);
+        Assert.Equal(2, game.Get<int[]>("permanentqualities")[1]);
     }
 }

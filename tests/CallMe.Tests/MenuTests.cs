@@ -1,7 +1,6 @@
 using System.IO;
 using CallMe;
 using EasyStorage;
-using Microsoft.Xna.Framework.GamerServices;
 using Xunit;
 
 public class MenuTests
@@ -42,42 +41,28 @@ public class MenuTests
     [Fact]
     public void MyPersonalityShowsTheBankedTypeInTheFullGame()
     {
-        Guide.IsTrialMode = false;
-        try
-        {
-            using var game = Harness.AtMenu<Game1>();
-            game.Set("permanentqualities", new[] { -4, 0, 0, 0, 0 });
-            game.Press("down", "down", "a");
-            Assert.Equal(5, game.Get<int>("gamestate"));
-            Assert.Equal("You are Emotional", game.Get<string[]>("computerdraw")[1]);
-            game.Press("b");
-            Assert.Equal(1, game.Get<int>("gamestate"));
-        }
-        finally
-        {
-            Guide.IsTrialMode = true;
-        }
+        using var full = Harness.FullGame();
+        using var game = Harness.AtMenu<Game1>();
+        game.Set("permanentqualities", new[] { -4, 0, 0, 0, 0 });
+        game.Press("down", "down", "a");
+        Assert.Equal(5, game.Get<int>("gamestate"));
+        Assert.Equal("You are Emotional", game.Get<string[]>("computerdraw")[1]);
+        game.Press("b");
+        Assert.Equal(1, game.Get<int>("gamestate"));
     }
 
     [Fact]
     public void AnUnreadableSaveIsWrittenAfreshFromWhatThePlayerHas()
     {
-        Guide.IsTrialMode = false;
-        try
-        {
-            using var game = Harness.AtMenu<Game1>();
-            var file = Path.Combine(SaveDevice.RootDirectory, "GirlsSave", "Girls");
-            Directory.CreateDirectory(Path.GetDirectoryName(file));
-            File.WriteAllText(file, "two\n");
-            game.Set("girlsunlocked", 2);
+        using var full = Harness.FullGame();
+        using var game = Harness.AtMenu<Game1>();
+        var file = Path.Combine(SaveDevice.RootDirectory, "GirlsSave", "Girls");
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        File.WriteAllText(file, "two\n");
+        game.Set("girlsunlocked", 2);
 
-            game.Press("a");
+        game.Press("a");
 
-            Assert.Equal(new[] { "2", "0", "0" }, File.ReadAllLines(file));
-        }
-        finally
-        {
-            Guide.IsTrialMode = true;
-        }
+        Assert.Equal(new[] { "2", "0", "0" }, File.ReadAllLines(file));
     }
 }

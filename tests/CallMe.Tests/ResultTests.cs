@@ -1,5 +1,4 @@
 using CallMe;
-using Microsoft.Xna.Framework.GamerServices;
 using Xunit;
 
 public class ResultTests
@@ -49,29 +48,22 @@ public class ResultTests
     [Fact]
     public void OnlyALikeAboveFiveUnlocksTheNextGirlAndTheBankedPersonalityStaysWithinTen()
     {
-        Guide.IsTrialMode = false;
-        try
-        {
-            using var game = Harness.AtMenu<Game1>();
-            game.Set("permanentqualities", new[] { 9, -9, 0, 0, 0 });
-            AtResult(game, 1, 0, 5, 3, -3);
-            game.Press("a");
-            Assert.Equal(0, game.Get<int>("girlsunlocked"));
-            Assert.Equal(new[] { 10, -10 }, game.Get<int[]>("permanentqualities")[0..2]);
+        using var full = Harness.FullGame();
+        using var game = Harness.AtMenu<Game1>();
+        game.Set("permanentqualities", new[] { 9, -9, 0, 0, 0 });
+        AtResult(game, 1, 0, 5, 3, -3);
+        game.Press("a");
+        Assert.Equal(0, game.Get<int>("girlsunlocked"));
+        Assert.Equal(new[] { 10, -10 }, game.Get<int[]>("permanentqualities")[0..2]);
 
-            AtResult(game, 1, 0, 6, 0, 0);
-            game.Press("a");
-            Assert.Equal(1, game.Get<int>("girlsunlocked"));
+        AtResult(game, 1, 0, 6, 0, 0);
+        game.Press("a");
+        Assert.Equal(1, game.Get<int>("girlsunlocked"));
 
-            game.Set("girlsunlocked", 4);
-            AtResult(game, 3, 0, 9, 0, 0);
-            game.Press("a");
-            Assert.Equal(4, game.Get<int>("girlsunlocked"));
-        }
-        finally
-        {
-            Guide.IsTrialMode = true;
-        }
+        game.Set("girlsunlocked", 4);
+        AtResult(game, 3, 0, 9, 0, 0);
+        game.Press("a");
+        Assert.Equal(4, game.Get<int>("girlsunlocked"));
     }
 
     [Fact]

@@ -1,5 +1,4 @@
 using JalmeNex;
-using Microsoft.Xna.Framework.GamerServices;
 using Xunit;
 
 public class EndTests
@@ -91,15 +90,8 @@ public class EndTests
         Assert.Equal(0, game.Get<int>("chapterunlocked"));
         Assert.False(game.Get<bool[]>("isunlocked")[5]);
 
-        Guide.IsTrialMode = false;
-        try
-        {
+        using (Harness.FullGame())
             Assert.Equal(5, End(game, 0, 1, 0, 0, (4, 6, 2)));
-        }
-        finally
-        {
-            Guide.IsTrialMode = true;
-        }
         Assert.Equal(2, game.Get<int>("chapterunlocked"));
         Assert.True(game.Get<bool[]>("isunlocked")[5]);
     }

@@ -1,5 +1,4 @@
 using JalmeNex;
-using Microsoft.Xna.Framework.GamerServices;
 using Xunit;
 
 public class MenuTests
@@ -55,25 +54,18 @@ public class MenuTests
     [Fact]
     public void TheTrialOffersPurchaseWhichAsksToLogInAndTheFullGameHasNoSuchRow()
     {
-        using (var game = Harness.AtMenu<Game1>())
+        using (var trial = Harness.AtMenu<Game1>())
         {
-            game.Press("down", "down", "down", "down", "down", "a");
-            Assert.Equal(4, game.Get<int>("menuoption"));
-            Assert.True(game.Get<bool>("drawlogin"));
-            game.Frames(101);
-            Assert.False(game.Get<bool>("drawlogin"));
+            trial.Press("down", "down", "down", "down", "down", "a");
+            Assert.Equal(4, trial.Get<int>("menuoption"));
+            Assert.True(trial.Get<bool>("drawlogin"));
+            trial.Frames(101);
+            Assert.False(trial.Get<bool>("drawlogin"));
         }
 
-        Guide.IsTrialMode = false;
-        try
-        {
-            using var game = Harness.AtMenu<Game1>();
-            game.Press("down", "down", "down", "down");
-            Assert.Equal(3, game.Get<int>("menuoption"));
-        }
-        finally
-        {
-            Guide.IsTrialMode = true;
-        }
+        using var full = Harness.FullGame();
+        using var game = Harness.AtMenu<Game1>();
+        game.Press("down", "down", "down", "down");
+        Assert.Equal(3, game.Get<int>("menuoption"));
     }
 }
