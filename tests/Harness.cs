@@ -43,11 +43,12 @@ static class Harness
         public void Dispose() => Guide.IsTrialMode = true;
     }
 
-    public static void Frames(this Game game, int count, int milliseconds = 50)
+    /// <summary>Runs frames of 50 ms each.</summary>
+    public static void Frames(this Game game, int count)
     {
+        var step = TimeSpan.FromMilliseconds(50);
         for (int i = 0; i < count; i++)
         {
-            var step = TimeSpan.FromMilliseconds(milliseconds);
             total += step;
             var time = new GameTime(total, step);
             typeof(Game).GetMethod("Update", Any).Invoke(game, new object[] { time });
@@ -92,8 +93,6 @@ static class Harness
     public static T Get<T>(this object owner, string name) => (T)Field(owner, name).GetValue(owner);
 
     public static void Set(this object owner, string name, object value) => Field(owner, name).SetValue(owner, value);
-
-    public static object Call(this object owner, string name, params object[] args) => owner.GetType().GetMethod(name, Any).Invoke(owner, args);
 
     static FieldInfo Field(object owner, string name)
     {
