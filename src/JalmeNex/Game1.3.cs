@@ -231,6 +231,10 @@ namespace JalmeNex
                 // Only campaign levels set condition; in random play it keeps its current value.
                 this.condition = this.map.setuplevel(campaign, level); //This loads the new level selected
             }
+            else
+            {
+                this.map.setuplevel(campaign, level); //a quick match's board is laid out again too
+            }
             this.curserposition = new Microsoft.Xna.Framework.Point(5,5);  //curser goes to row 5 and 5 which is in the middle of the map 
             if (campaign == true)
             {

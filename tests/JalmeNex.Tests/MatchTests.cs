@@ -134,4 +134,22 @@ public class MatchTests
 
         Assert.Equal(1, game.Get<int>("gamestate"));
     }
+
+    [Fact]
+    public void RestartingAQuickMatchFromThePauseMenuLaysItsBoardOutAgain()
+    {
+        using var game = QuickMatch();
+        var map = game.Get<Map>("map");
+        var board = (int[,])map.Get<int[,]>("mapPosition").Clone();
+        game.Press("down", "a", "up", "a");         // the pawn at (5,6) to (5,5)
+        game.Until(() => !map.Isanimating());
+        game.Press("left", "a", "a");               // a house at (4,5)
+        Assert.Equal(1, map.getpiecebyposition(4, 5));
+        map.Set("whitelost", 1);
+
+        game.Press("start", "down", "down", "a");   // restart
+
+        Assert.Equal(board, map.Get<int[,]>("mapPosition"));
+        Assert.Equal(0, map.getlost(1));
+    }
 }
