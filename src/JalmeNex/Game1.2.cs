@@ -633,14 +633,15 @@ namespace JalmeNex
 
                     }
                     // When the match is over, A leaves it. A campaign win marks the level
-                    // completed and saves before returning to level select.
+                    // completed; any campaign result saves before returning to level select.
                     if (ingamestate > 4)
                     {
                         if (isplayingcampaign)
                         {
                             gamestate = 2;
                             menuoption = saveLevelSelectionPosition;
-                            iscompleted[currentlevel] = true;
+                            if (ingamestate == 5)
+                                iscompleted[currentlevel] = true;
                             this.saveme();
                             musicingamecue.Stop(AudioStopOptions.AsAuthored);
                             if (musicison)

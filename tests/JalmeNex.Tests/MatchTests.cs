@@ -92,6 +92,20 @@ public class MatchTests
     }
 
     [Fact]
+    public void ALostCampaignLevelIsNotMarkedCompleted()
+    {
+        using var game = FirstCampaignLevel();
+        game.Press("down", "back", "right", "back"); // sell both pawns
+        game.Until(() => game.Get<int>("ingamestate") > 4);
+        Assert.Equal(6, game.Get<int>("ingamestate"));
+
+        game.Press("a");
+
+        Assert.Equal(2, game.Get<int>("gamestate"));
+        Assert.False(game.Get<bool[]>("iscompleted")[0]);
+    }
+
+    [Fact]
     public void ACampaignResultIsSavedAndLoadedOnEnteringTheCampaign()
     {
         using var game = FirstCampaignLevel();
