@@ -635,6 +635,7 @@ namespace CallMe
                     if (paused)
                     {
                         paused = false;
+                        results = false;
                         menuoption = 1;
                         gamestate = 1;
                         drawlogin = false;
@@ -661,7 +662,7 @@ namespace CallMe
                         }
                     }
                 }
-                else if (results && gamestate == 3)
+                else if (results && gamestate == 3 && !paused)
                 {
                     if (Guide.IsTrialMode)
                     {

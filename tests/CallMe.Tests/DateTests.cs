@@ -78,6 +78,23 @@ public class DateTests
     }
 
     [Fact]
+    public void QuittingFromAPausedResultOpensTheNextDateAtItsFirstStep()
+    {
+        using var game = Harness.AtMenu<Game1>();
+        game.Press("a", "a");
+        Answer(game, Liked);
+        game.Press("start", "y");                   // Y does not buy while paused
+        Assert.Equal(3, game.Get<int>("gamestate"));
+
+        game.Press("back", "a", "a");
+
+        Assert.Equal(3, game.Get<int>("gamestate"));
+        Assert.Equal(0, game.Get<int>("conversation"));
+        Assert.False(game.Get<bool>("results"));
+        Assert.False(game.Get<bool>("paused"));
+    }
+
+    [Fact]
     public void TheTrialResultLeadsToTheTrialScreenWhereBuyingAsksToLogIn()
     {
         using var game = Harness.AtMenu<Game1>();
