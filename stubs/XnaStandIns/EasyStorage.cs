@@ -40,7 +40,7 @@ namespace EasyStorage
     {
         /// <summary>Where the containers are kept; a test may point it elsewhere.</summary>
         public static string RootDirectory { get; set; } = Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SavedGames");
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "SavedGames");
 
         bool prompting;
 
