@@ -103,12 +103,12 @@ namespace JalmeNex
                     if (soundison)
                         soundBank.PlayCue("AudioAttack");
 
-                    // Gamertag lookup uses playerplayer. playerplayer is only reassigned further
-                    // down this frame, so the lookup still sees the previous controller index.
+                    // The gamertag is looked up for the pad that pressed Start; playerplayer is
+                    // only reassigned further down this frame.
                     setsavedevice();
                     try
                     {
-                        gamer = Gamer.SignedInGamers[playerplayer].Gamertag;
+                        gamer = Gamer.SignedInGamers[PlayerIndex.One].Gamertag;
                     }
                     catch
                     {
@@ -143,7 +143,7 @@ namespace JalmeNex
                     setsavedevice();
                     try
                     {
-                        gamer = Gamer.SignedInGamers[playerplayer].Gamertag;
+                        gamer = Gamer.SignedInGamers[PlayerIndex.Two].Gamertag;
                     }
                     catch
                     {
@@ -176,7 +176,7 @@ namespace JalmeNex
                     setsavedevice();
                     try
                     {
-                        gamer = Gamer.SignedInGamers[playerplayer].Gamertag; 
+                        gamer = Gamer.SignedInGamers[PlayerIndex.Three].Gamertag; 
                     }
                     catch
                     {
@@ -209,7 +209,7 @@ namespace JalmeNex
                     setsavedevice();
                     try
                     {
-                        gamer = Gamer.SignedInGamers[playerplayer].Gamertag;
+                        gamer = Gamer.SignedInGamers[PlayerIndex.Four].Gamertag;
                     }
                     catch
                     {
@@ -288,11 +288,11 @@ namespace JalmeNex
                 }
             }
 
-            // Player two may sell only in a two-player match during ingamestate 3. That is the
-            // income phase, not the move phase of 4, which the shown code does not guard.
+            // Player two may sell only in a two-player match, during their own turn (ingamestate
+            // 4).
             if (currentState2.Buttons.Back == ButtonState.Pressed && previousstate2.Buttons.Back == ButtonState.Released)
             {
-                if (gamestate == 5 && ingamestate == 3 && twoplayers == true)
+                if (gamestate == 5 && ingamestate == 4 && twoplayers == true)
                 {
                     map.clearsinglepiece(curserposition.X, curserposition.Y, false);
                     if (soundison)
@@ -329,11 +329,11 @@ namespace JalmeNex
                                             pieceselected = pec;
 
                                             menuoption = 1;
-                                            // Code 0 is treated as selected only when its
-                                            // allegiance is 1. Otherwise the selection is
+                                            // Code 0 is treated as selected only on player
+                                            // two's land, allegiance 2. Otherwise the selection is
                                             // cancelled, but movement is still computed for the
                                             // square.
-                                            if (pieceselected == 0 && map.getAllegiance(curserposition.X, curserposition.Y) != 1)
+                                            if (pieceselected == 0 && map.getAllegiance(curserposition.X, curserposition.Y) != 2)
                                             {
                                                 pieceselected = -1;
                                             }
@@ -357,9 +357,10 @@ namespace JalmeNex
                                     }
                                     else
                                     {
-                                        if (map.purchase(menuoption, curserposition.X, curserposition.Y))
+                                        // Player two's buy list rows 1 to 6 are codes 7 to 12.
+                                        if (map.purchase(menuoption + 6, curserposition.X, curserposition.Y))
                                         {
-                                            whitecreated++;
+                                            blackcreated++;
                                             pieceselected = -1;
                                         }
                                     }
@@ -954,7 +955,7 @@ namespace JalmeNex
 
             if ((keyState.IsKeyUp(Keys.D3) && lastkeyState.IsKeyDown(Keys.D3)) ||(currentState2.Buttons.X == ButtonState.Pressed && previousstate2.Buttons.X == ButtonState.Released))
             {
-                if (gamestate == 5 && ingamestate == 3 && twoplayers == true)
+                if (gamestate == 5 && ingamestate == 4 && twoplayers == true)
                 {
                     // A successful promotion by player two does not clear winwithoutpromotion.
                     // Only player one's does.
