@@ -189,7 +189,7 @@ namespace JalmeNex
                     }
                 }
             }
-            else if (!player1)
+            else if (!player1 && !mapFreezemovement[newx, newy]) //a frozen piece cannot be promoted either
             {
                 if (mapPosition[newx, newy] == 8 && totalcashblack > 499)
                 {

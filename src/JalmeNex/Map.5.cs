@@ -36,9 +36,9 @@ namespace JalmeNex
                 ingametimer = 0;
                 // Never capped here, so the marker keeps rising until resetanimatemoney is called.
                 animatemoneyvalue2 ++;
-                // Wraps the spin angle back to 0 once it reaches 360; the value is passed to
-                // DrawModel as a rotation, so at 0.15 per step the reset comes after 2400 steps.
-                if (animatemoneyvalue < 360f)
+                // Wraps the spin angle back to 0 once it reaches a full turn; the value is passed
+                // to DrawModel as a rotation in radians, so at 0.15 per step that is 42 steps.
+                if (animatemoneyvalue < MathHelper.TwoPi)
                     animatemoneyvalue += 0.15f;
                 else
                     animatemoneyvalue = 0f;
@@ -192,7 +192,7 @@ namespace JalmeNex
             {
                 ingametimer = 0;
 
-                if (animatecurser < 360f)
+                if (animatecurser < MathHelper.TwoPi) //a full turn in radians
                     animatecurser += .5f;
                 else
                     animatecurser = 0f;

@@ -270,7 +270,7 @@ namespace JalmeNex
                     {
                         cameraangleXZ --;
                     }
-                    else if (cameraangleXZ > 315)
+                    else if (cameraangleXZ >= 315)
                     {
                         cameraangleXZ ++;
                     }
