@@ -66,19 +66,19 @@ namespace JalmeNex
             for (int y = 0; y < BOXESHEIGHT;AllColors[x,y] = getnewrandom(0, NUMBER_OF_COLORS), y++)
                     AllCells[x, y] = new Vector2(BOXESSIZE * x - BOXESSIZE, BOXESSIZE * y - BOXESSIZE);
 
-            Point startMovement = getNewMovementCoordinates();
+            currentMovement = getNewMovementCoordinates();
 
-            int startDirection = getNewDirection();
+            currentDirection = getNewDirection();
 
             setUpColors();
         }
 
         /// <summary>
-        /// Random.Next excludes its upper bound, so this returns 1, 2 or 3.
+        /// Random.Next excludes its upper bound, so this returns 1, 2, 3 or 4.
         /// </summary>
         public int getNewDirection()
         {
-            int theDirection = getnewrandom(1, 4);
+            int theDirection = getnewrandom(1, 5);
 
             return theDirection;
         }
@@ -136,7 +136,7 @@ namespace JalmeNex
                         }
                         else if (currentDirection == 2)
                         {
-                            for (int y = 10; y > 0; y--)
+                            for (int y = 10; y >= 0; y--)
                             {
                                 if (y > 0)
                                     AllColors[currentMovement.X, y] = AllColors[currentMovement.X, y - 1];
@@ -155,7 +155,7 @@ namespace JalmeNex
                         }
                         else if (currentDirection == 4)
                         {
-                            for (int x = 17; x > 0; x--)
+                            for (int x = 17; x >= 0; x--)
                             {
                                 if (x > 0)
                                     AllColors[x, currentMovement.Y] = AllColors[x - 1, currentMovement.Y];
@@ -168,14 +168,15 @@ namespace JalmeNex
                         currentMovement = getNewMovementCoordinates();
                         currentDirection = getNewDirection();
 
-                        if (direction == 1)
-                            AllColors[currentMovement.X, 10] = getnewrandom(1, NUMBER_OF_COLORS + 1);
-                        else if (direction == 2)
-                            AllColors[currentMovement.X, 0] = getnewrandom(1, NUMBER_OF_COLORS + 1);
-                        else if (direction == 3) 
-                            AllColors[17, currentMovement.Y] = getnewrandom(1, NUMBER_OF_COLORS + 1);
-                        else if (direction == 4)
-                            AllColors[0, currentMovement.Y] = getnewrandom(1, NUMBER_OF_COLORS + 1);
+                        // The tile that enters the new line's slide gets a fresh colour.
+                        if (currentDirection == 1)
+                            AllColors[currentMovement.X, 10] = getnewrandom(0, NUMBER_OF_COLORS);
+                        else if (currentDirection == 2)
+                            AllColors[currentMovement.X, 0] = getnewrandom(0, NUMBER_OF_COLORS);
+                        else if (currentDirection == 3) 
+                            AllColors[17, currentMovement.Y] = getnewrandom(0, NUMBER_OF_COLORS);
+                        else if (currentDirection == 4)
+                            AllColors[0, currentMovement.Y] = getnewrandom(0, NUMBER_OF_COLORS);
 
                     }
                     else

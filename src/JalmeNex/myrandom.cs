@@ -4,11 +4,11 @@ namespace JalmeNex
 {
     class myrandom
     {
-        
+        // One generator for all calls, so calls close together do not share a seed.
+        static Random newrandom = new Random();
         
         public int getnewrandom(int min, int max)
         { 
-            Random newrandom = new Random();
             // Returns min when min equals max; throws if min exceeds max.
             int newggg = newrandom.Next( min, max);
             return newggg;
