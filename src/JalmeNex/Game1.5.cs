@@ -244,10 +244,12 @@ namespace JalmeNex {
 
         /// <summary>
         /// Creates the shared EasyStorage device, adds it as a game component so it updates each
-        /// frame, and asks the player to pick a storage device. Call it once, because each call
-        /// adds another component and prompt.
+        /// frame, and asks the player to pick a storage device. A game makes its device once:
+        /// pressing Start on the title again keeps the one it has.
         /// </summary>
         public void setsavedevice() {
+            if (Components.Contains(Global.SaveDevice as IGameComponent))
+                return;
             // The language list must be set before the device shows any of its prompts.
             EasyStorageSettings.SetSupportedLanguages(new Language[] { Language.English, Language.Spanish, Language.French });
             IAsyncSaveDevice saveDevice;
@@ -348,12 +350,12 @@ namespace JalmeNex {
             }
         }
 
+        static Random randomnumber = new Random();
         /// <summary>
-        /// Returns a value from min up to but not including max, so (0, 3) yields 0, 1 or 2. Each
-        /// call makes a new time-seeded Random.
+        /// Returns a value from min up to but not including max, so (0, 3) yields 0, 1 or 2. All
+        /// calls share one Random, so calls in the same clock tick still differ.
         /// </summary>
         public static int getnewrandom(int min, int max) {
-            Random randomnumber = new Random();
             int newnumber = randomnumber.Next(min, max);
             return newnumber;
         }
