@@ -1,12 +1,15 @@
 // Drives a game as its run loop does, one Update and Draw a frame, with a chosen frame length so
-// that the tests need not wait out real time. Input comes from the stand-in pad, pressed in-process.
+// that the tests need not wait out real time. Input comes from the stand-in pad, pressed in-process,
+// and from MonoGame's list of keys down.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using EasyStorage;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Input;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -78,6 +81,16 @@ static class Harness
             StandInPad.Release(control);
             game.Frames(3);
         }
+    }
+
+    /// <summary>Presses a key as Press presses a control, through MonoGame's own list of keys down.</summary>
+    public static void Type(this Game game, Keys key)
+    {
+        var down = (List<Keys>)typeof(Keyboard).GetField("_keys", Any).GetValue(null);
+        down.Add(key);
+        game.Frames(1);
+        down.Remove(key);
+        game.Frames(3);
     }
 
     /// <summary>Runs frames until done holds, failing after the given number.</summary>

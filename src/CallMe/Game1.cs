@@ -599,7 +599,7 @@ namespace CallMe
                 }
             }
             //X button pressed
-            if (keyState.IsKeyUp(Keys.D4) && lastkeyState.IsKeyDown(Keys.D4) || (currentState.Buttons.X == ButtonState.Pressed && lastcurrentState.Buttons.X == ButtonState.Released))
+            if (keyState.IsKeyUp(Keys.D3) && lastkeyState.IsKeyDown(Keys.D3) || (currentState.Buttons.X == ButtonState.Pressed && lastcurrentState.Buttons.X == ButtonState.Released))
             {
                 if (gamestate == 1) ;
                 else if (gamestate == 3 && !paused)
@@ -615,7 +615,7 @@ namespace CallMe
 
             }
             //pauses in girl conversations
-            if (keyState.IsKeyUp(Keys.D4) && lastkeyState.IsKeyDown(Keys.D4) || (currentState.Buttons.Start== ButtonState.Pressed && lastcurrentState.Buttons.Start == ButtonState.Released))
+            if (keyState.IsKeyUp(Keys.Enter) && lastkeyState.IsKeyDown(Keys.Enter) || (currentState.Buttons.Start== ButtonState.Pressed && lastcurrentState.Buttons.Start == ButtonState.Released))
             {
                 if(gamestate == 3)
                 {
@@ -626,7 +626,7 @@ namespace CallMe
                 }
             }
             //goes back to the main menu in the pause
-            if (keyState.IsKeyUp(Keys.D4) && lastkeyState.IsKeyDown(Keys.D4) || (currentState.Buttons.Back == ButtonState.Pressed && lastcurrentState.Buttons.Back == ButtonState.Released))
+            if (keyState.IsKeyUp(Keys.Back) && lastkeyState.IsKeyDown(Keys.Back) || (currentState.Buttons.Back == ButtonState.Pressed && lastcurrentState.Buttons.Back == ButtonState.Released))
             {
                 if(gamestate == 3)
                 {
@@ -827,7 +827,7 @@ namespace CallMe
             GraphicsDevice.Clear(Color.Black);
             spriteBatch.Begin();
             //draws the correct background image
-            if (gamestate == 3 && girl < 6) spriteBatch.Draw(background[girl], new Vector2(0, 0), Color.White);
+            if (gamestate == 3 && girl < 7) spriteBatch.Draw(background[girl], new Vector2(0, 0), Color.White);
             else if (fadingOut)
             {
                 spriteBatch.Draw(background[3], new Vector2(0, 0), Color.White);
@@ -1257,6 +1257,9 @@ namespace CallMe
         /// </summary>
         public void setsavedevice()
         {
+            // A game makes its device once: pressing Start on the title again keeps the one it has.
+            if (Components.Contains(Global.SaveDevice as IGameComponent))
+                return;
             EasyStorageSettings.SetSupportedLanguages(Language.English, Language.Italian, Language.German);
 
             // Create our SaveDevice.

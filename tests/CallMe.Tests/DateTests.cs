@@ -1,6 +1,7 @@
 using System.IO;
 using CallMe;
 using EasyStorage;
+using Microsoft.Xna.Framework.Input;
 using Xunit;
 
 public class DateTests
@@ -67,9 +68,14 @@ public class DateTests
         using var game = Harness.AtMenu<Game1>();
         game.Press("a", "a");
         game.Until(() => game.Get<int>("line") > 10);
+        game.Type(Keys.D4);                         // Y's key answers and neither pauses nor quits
+        Assert.Equal(3, game.Get<int>("gamestate"));
+        Assert.False(game.Get<bool>("paused"));
+        Assert.Equal(1, game.Get<int>("conversation"));
+        game.Until(() => game.Get<int>("line") > 10);
         game.Press("start", "a");
         Assert.True(game.Get<bool>("paused"));
-        Assert.Equal(0, game.Get<int>("conversation"));
+        Assert.Equal(1, game.Get<int>("conversation"));
 
         game.Press("back");
 
