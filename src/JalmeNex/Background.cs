@@ -36,7 +36,6 @@ namespace JalmeNex
         private int movementAmount = 0;
         private Point currentMovement;
         private int currentDirection;
-        private int direction = 0;
         private const int MOVEMENTINCREMENT = 1;
         private int movementTimer = 0;
         #endregion
