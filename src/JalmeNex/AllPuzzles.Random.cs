@@ -7,9 +7,7 @@ namespace JalmeNex
         /// </summary>
         public int getnewrandom(int min, int max)
         {
-            int NEWRANDOM = rand.Next(min, max);
-
-            return NEWRANDOM;
+            return rand.Next(min, max);
         }
     }
 }

@@ -77,9 +77,7 @@ namespace JalmeNex
         /// </summary>
         public int getNewDirection()
         {
-            int theDirection = getnewrandom(1, 5);
-
-            return theDirection;
+            return getnewrandom(1, 5);
         }
 
         /// <summary>
@@ -88,9 +86,7 @@ namespace JalmeNex
         /// </summary>
         public Point getNewMovementCoordinates()
         {
-            Point point = new Point(getnewrandom(1, 17), getnewrandom(1, 10));
-
-            return point;
+            return new Point(getnewrandom(1, 17), getnewrandom(1, 10));
         }
 
         /// <summary>
@@ -98,9 +94,7 @@ namespace JalmeNex
         /// </summary>
         public int getnewrandom(int min, int max)
         {
-            int NEWRANDOM = rand.Next(min, max);
-
-            return NEWRANDOM;
+            return rand.Next(min, max);
         }
 
         public void runBackground(GameTime gameTime, int atThisSpeed)

@@ -252,14 +252,11 @@ namespace JalmeNex {
                 return;
             // The language list must be set before the device shows any of its prompts.
             EasyStorageSettings.SetSupportedLanguages(new Language[] { Language.English, Language.Spanish, Language.French });
-            IAsyncSaveDevice saveDevice;
-
             // Create one SharedSaveDevice and attach it to the game as a Component.
             var device = new SharedSaveDevice();
             // The device has to be in Components to be updated; without that the prompt and its
             // events are not processed.
             Components.Add(device);
-            saveDevice = device;
 
             // Assign event handlers for the DeviceSelectorCanceled and DeviceDisconnected events.
             device.DeviceSelectorCanceled += (s, e) => { e.Response = SaveDeviceEventResponse.Force; };
@@ -356,8 +353,7 @@ namespace JalmeNex {
         /// calls share one Random, so calls in the same clock tick still differ.
         /// </summary>
         public static int getnewrandom(int min, int max) {
-            int newnumber = randomnumber.Next(min, max);
-            return newnumber;
+            return randomnumber.Next(min, max);
         }
 
         /// <summary>

@@ -412,8 +412,7 @@ namespace JalmeNex
         /// </summary>
         public int getnewrandom(int min,int max)
         {
-            int rTemp = rand.Next(min,max);
-            return rTemp;
+            return rand.Next(min,max);
         }
 
         public void Draw(GameTime gameTime, SpriteBatch spriteBatch, Texture2D[] Boxes, int shapeSetting)

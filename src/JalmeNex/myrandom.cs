@@ -10,8 +10,7 @@ namespace JalmeNex
         public int getnewrandom(int min, int max)
         { 
             // Returns min when min equals max; throws if min exceeds max.
-            int newggg = newrandom.Next( min, max);
-            return newggg;
+            return newrandom.Next( min, max);
         }
     }
 }
