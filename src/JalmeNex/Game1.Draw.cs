@@ -673,7 +673,7 @@ namespace JalmeNex
                             // 1, and step 7 an empty square with allegiance 1. Steps 11 and 14
                             // prompt Y and X instead, and steps 20 and any unlisted step show no
                             // button.
-                            if (tutorial == 1 || tutorial == 2 || tutorial == 3 || tutorial == 4 || (tutorial == 5 && map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 2) || (tutorial == 6 && map.getMovementmap((int)curserposition.X, (int)curserposition.Y) == 1) || (tutorial == 7 && map.getAllegiance((int)curserposition.X, (int)curserposition.Y) == 1 && map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 0) || tutorial == 8 || tutorial == 9 || tutorial == 10 || tutorial == 12 || tutorial == 13 || tutorial == 15 || tutorial == 16 || tutorial == 17 || tutorial == 18 || tutorial == 19)
+                            if (tutorial == 1 || tutorial == 2 || tutorial == 3 || tutorial == 4 || (tutorial == 5 && map.getpiecebyposition(curserposition.X, curserposition.Y) == 2) || (tutorial == 6 && map.getMovementmap(curserposition.X, curserposition.Y) == 1) || (tutorial == 7 && map.getAllegiance(curserposition.X, curserposition.Y) == 1 && map.getpiecebyposition(curserposition.X, curserposition.Y) == 0) || tutorial == 8 || tutorial == 9 || tutorial == 10 || tutorial == 12 || tutorial == 13 || tutorial == 15 || tutorial == 16 || tutorial == 17 || tutorial == 18 || tutorial == 19)
                                 spriteBatch.Draw(buttonA, new Vector2(950, 580), null, Color.White, 0, Vector2.Zero, 1.0f, SpriteEffects.None, 0);
                             else if (tutorial == 11)
                                 spriteBatch.Draw(buttonY, new Vector2(950, 580), null, Color.White, 0, Vector2.Zero, 1.0f, SpriteEffects.None, 0);
@@ -787,26 +787,26 @@ namespace JalmeNex
                     // Promotion is offered for ids 2 to 5 and selling for ids 1 to 6.
                     if (!pausegame && tutorial < 1)
                     {
-                        if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 2 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                        if (map.getpiecebyposition(curserposition.X, curserposition.Y) == 2 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             spriteBatch.Draw(promote1, new Vector2(75, 430), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
-                        else if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 3 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                        else if (map.getpiecebyposition(curserposition.X, curserposition.Y) == 3 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             spriteBatch.Draw(promote2, new Vector2(75, 430), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
-                        else if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 4 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                        else if (map.getpiecebyposition(curserposition.X, curserposition.Y) == 4 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             spriteBatch.Draw(promote3, new Vector2(75, 430), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
-                        else if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 5 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                        else if (map.getpiecebyposition(curserposition.X, curserposition.Y) == 5 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             spriteBatch.Draw(promote4, new Vector2(75, 430), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
 
-                        if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 1 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                        if (map.getpiecebyposition(curserposition.X, curserposition.Y) == 1 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             spriteBatch.Draw(sell1, new Vector2(75, 500), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
-                        else if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 2 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                        else if (map.getpiecebyposition(curserposition.X, curserposition.Y) == 2 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             spriteBatch.Draw(sell2, new Vector2(75, 500), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
-                        else if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 3 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                        else if (map.getpiecebyposition(curserposition.X, curserposition.Y) == 3 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             spriteBatch.Draw(sell3, new Vector2(75, 500), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
-                        else if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 4 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                        else if (map.getpiecebyposition(curserposition.X, curserposition.Y) == 4 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             spriteBatch.Draw(sell4, new Vector2(75, 500), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
-                        else if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 5 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                        else if (map.getpiecebyposition(curserposition.X, curserposition.Y) == 5 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             spriteBatch.Draw(sell5, new Vector2(75, 500), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
-                        else if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 6 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                        else if (map.getpiecebyposition(curserposition.X, curserposition.Y) == 6 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             spriteBatch.Draw(sell6, new Vector2(75, 500), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
                     }
 
@@ -820,16 +820,16 @@ namespace JalmeNex
                             // With no piece chosen, an own empty square offers Build, and an
                             // unfrozen piece with id 2 to 6 offers Select. End Turn is always
                             // shown.
-                            if (pieceselected > 1 && map.getMovementmap((int)curserposition.X, (int)curserposition.Y) == 1)
+                            if (pieceselected > 1 && map.getMovementmap(curserposition.X, curserposition.Y) == 1)
                             {
                                 spriteBatch.Draw(commandsmove, new Vector2(1000, 360), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
                                 spriteBatch.Draw(commandscancel, new Vector2(1000, 430), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
                             }
-                            else if (pieceselected == -1 && map.getAllegiance((int)curserposition.X, (int)curserposition.Y) == 1 && map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) == 0)
+                            else if (pieceselected == -1 && map.getAllegiance(curserposition.X, curserposition.Y) == 1 && map.getpiecebyposition(curserposition.X, curserposition.Y) == 0)
                             {
                                 spriteBatch.Draw(commandsbuild, new Vector2(1000, 430), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
                             }
-                            else if (pieceselected > 1 && map.getMovementmap((int)curserposition.X, (int)curserposition.Y) == 2)
+                            else if (pieceselected > 1 && map.getMovementmap(curserposition.X, curserposition.Y) == 2)
                             {
                                 spriteBatch.Draw(commandsattack, new Vector2(1000, 360), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
                                 spriteBatch.Draw(commandscancel, new Vector2(1000, 430), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
@@ -838,7 +838,7 @@ namespace JalmeNex
                             {
                                 spriteBatch.Draw(commandscancel, new Vector2(1000, 430), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
                             }
-                            else if (map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) < 7 && map.getpiecebyposition((int)curserposition.X, (int)curserposition.Y) > 1 && map.checkiffrozen((int)curserposition.X, (int)curserposition.Y) == false)
+                            else if (map.getpiecebyposition(curserposition.X, curserposition.Y) < 7 && map.getpiecebyposition(curserposition.X, curserposition.Y) > 1 && map.checkiffrozen(curserposition.X, curserposition.Y) == false)
                             {
                                 spriteBatch.Draw(commandsselect, new Vector2(1000, 430), null, Color.White, 0, Vector2.Zero, 0.75f, SpriteEffects.None, 0);
                             }
@@ -954,7 +954,7 @@ namespace JalmeNex
                     // map.Draw renders straight to the device lands before the sprites queued
                     // above.
                     resetfor3d();
-                    map.Draw(spriteBatch, (int)curserposition.X, (int)curserposition.Y, ingamestate);
+                    map.Draw(spriteBatch, curserposition.X, curserposition.Y, ingamestate);
                 }
                 else if (gamestate == 7)
                 {

@@ -212,8 +212,8 @@ namespace JalmeNex
             }
             // Splits the zoom distance into a horizontal radius and a height. At pitch 30 and zoom
             // 1500 this gives a radius of about 1299 and a height of 750.
-            radiustouse = (float)Math.Cos((float)cameraangleYX * (Math.PI / 180)) * camerazoom;
-            cameraPosition.Y = (float)Math.Sin((float)cameraangleYX * (Math.PI / 180)) * camerazoom;
+            radiustouse = (float)Math.Cos(cameraangleYX * (Math.PI / 180)) * camerazoom;
+            cameraPosition.Y = (float)Math.Sin(cameraangleYX * (Math.PI / 180)) * camerazoom;
             
             cameraangleXZ += xval ;
             // Wraps the yaw into the 0 to 360 range so that lockcamera's quarter-turn bands always
@@ -228,8 +228,8 @@ namespace JalmeNex
             }
             // Orbits around the selected tile rather than the world origin. Tile x = 5 offsets X
             // by 760.
-            cameraPosition.Z = (float)Math.Cos((float)cameraangleXZ * (Math.PI / 180)) * radiustouse + (newy * sizeofblock);
-            cameraPosition.X = (float)Math.Sin((float)cameraangleXZ * (Math.PI / 180)) * radiustouse + (newx * sizeofblock);
+            cameraPosition.Z = (float)Math.Cos(cameraangleXZ * (Math.PI / 180)) * radiustouse + (newy * sizeofblock);
+            cameraPosition.X = (float)Math.Sin(cameraangleXZ * (Math.PI / 180)) * radiustouse + (newx * sizeofblock);
 
             // Only when both sticks are idle does the view settle toward a quarter turn, so the
             // player can turn freely while holding the stick.
