@@ -1,3 +1,6 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
 namespace JalmeNex
 {
     /// <summary>
@@ -181,28 +184,28 @@ namespace JalmeNex
         }
 
         //this function is like drawmodel but here they are stacked on a tile in the map (ui) and dont need to be independent
-        public void DrawModel(int piece, float Rotate,Microsoft.Xna.Framework.Vector3 Position)
+        public void DrawModel(int piece, float Rotate,Vector3 Position)
         {
             //we use the same algorithm as in drawmodel though.  Must copy any vertex defining transformations and store them in the transforms variable. 
-            Microsoft.Xna.Framework.Matrix[] transforms = new Microsoft.Xna.Framework.Matrix[this.myModel[piece].Bones.Count];
+            Matrix[] transforms = new Matrix[this.myModel[piece].Bones.Count];
             // The array is sized to the bone count because it is indexed below by
             // mesh.ParentBone.Index.
             this.myModel[piece].CopyAbsoluteBoneTransformsTo(transforms);
             //we use the same algorithm as in drawmodel 
-            foreach (Microsoft.Xna.Framework.Graphics.ModelMesh mesh in this.myModel[piece].Meshes)
+            foreach (ModelMesh mesh in this.myModel[piece].Meshes)
             {
-                foreach (Microsoft.Xna.Framework.Graphics.BasicEffect effect in mesh.Effects)   //algorithm is basic effect
+                foreach (BasicEffect effect in mesh.Effects)   //algorithm is basic effect
                 {
 
                     effect.EnableDefaultLighting();
                     // The order is bone, then rotation, then translation. This spins the piece
                     // about its own Y axis before it is moved, and rotating after translating
                     // would swing it around the world origin.
-                    effect.World = transforms[mesh.ParentBone.Index] * Microsoft.Xna.Framework.Matrix.CreateRotationY(Rotate) * Microsoft.Xna.Framework.Matrix.CreateTranslation(Position);  //we translate to the input position instead of 0,0,0
-                    effect.View = Microsoft.Xna.Framework.Matrix.CreateLookAt(this.cameraPosition, Microsoft.Xna.Framework.Vector3.Zero, Microsoft.Xna.Framework.Vector3.Up);
+                    effect.World = transforms[mesh.ParentBone.Index] * Matrix.CreateRotationY(Rotate) * Matrix.CreateTranslation(Position);  //we translate to the input position instead of 0,0,0
+                    effect.View = Matrix.CreateLookAt(this.cameraPosition, Vector3.Zero, Vector3.Up);
                     // The view and projection are rebuilt for every effect, so camera or aspect
                     // ratio changes take effect on the next draw.
-                    effect.Projection = Microsoft.Xna.Framework.Matrix.CreatePerspectiveFieldOfView(Microsoft.Xna.Framework.MathHelper.ToRadians(45.0f), this.aspectRatio, 1.0f, 10000.0f); ;
+                    effect.Projection = Matrix.CreatePerspectiveFieldOfView(MathHelper.ToRadians(45.0f), this.aspectRatio, 1.0f, 10000.0f);
                 }
                 //Now draw the mesh, which will pick up the effects set above.
                 //Draw the mesh, using the effects set above.
@@ -211,12 +214,12 @@ namespace JalmeNex
         }
 
         //this is just an easier way to draw string
-        public void Drawmetwice(Microsoft.Xna.Framework.Graphics.SpriteFont Font, string mystring, Microsoft.Xna.Framework.Vector2 position)
+        public void Drawmetwice(SpriteFont Font, string mystring, Vector2 position)
         {
             // The black copy is drawn first, 2 pixels down and right, so it appears as a shadow.
             // Both calls use layer depth 1f, so call order alone puts the white text on top.
-            spriteBatch.DrawString(Font, mystring, new Microsoft.Xna.Framework.Vector2(position.X + 2, position.Y + 2), Microsoft.Xna.Framework.Color.Black, 0f, Microsoft.Xna.Framework.Vector2.Zero, 1f, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 1f);
-            spriteBatch.DrawString(Font, mystring, new Microsoft.Xna.Framework.Vector2(position.X, position.Y), Microsoft.Xna.Framework.Color.White, 0f, Microsoft.Xna.Framework.Vector2.Zero, 1f, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, 1f);
+            spriteBatch.DrawString(Font, mystring, new Vector2(position.X + 2, position.Y + 2), Color.Black, 0f, Vector2.Zero, 1f, SpriteEffects.None, 1f);
+            spriteBatch.DrawString(Font, mystring, new Vector2(position.X, position.Y), Color.White, 0f, Vector2.Zero, 1f, SpriteEffects.None, 1f);
         }
 
         //this function sets up a level
@@ -235,7 +238,7 @@ namespace JalmeNex
             {
                 this.map.setuplevel(campaign, level); //a quick match's board is laid out again too
             }
-            this.curserposition = new Microsoft.Xna.Framework.Point(5,5);  //curser goes to row 5 and 5 which is in the middle of the map 
+            this.curserposition = new Point(5,5);  //curser goes to row 5 and 5 which is in the middle of the map 
             if (campaign == true)
             {
                 // Starting gold is only loaded for campaign levels.
