@@ -124,7 +124,7 @@ namespace JalmeNex
                                 if (y < 10)
                                     AllColors[currentMovement.X, y] = AllColors[currentMovement.X, y + 1];
                                 // This cancels the 80 one-pixel upward steps of direction 1.
-                                AllCells[currentMovement.X, y].Y += 80;
+                                AllCells[currentMovement.X, y].Y += BOXESSIZE;
                             }
                         }
                         else if (currentDirection == 2)
@@ -133,7 +133,7 @@ namespace JalmeNex
                             {
                                 if (y > 0)
                                     AllColors[currentMovement.X, y] = AllColors[currentMovement.X, y - 1];
-                                AllCells[currentMovement.X, y].Y -= 80;
+                                AllCells[currentMovement.X, y].Y -= BOXESSIZE;
                             }
                         }
                         else if (currentDirection == 3)
@@ -143,7 +143,7 @@ namespace JalmeNex
                                 // The guard keeps x + 1 inside the 18 columns.
                                 if (x < 17)
                                     AllColors[x, currentMovement.Y] = AllColors[x + 1, currentMovement.Y];
-                                AllCells[x, currentMovement.Y].X += 80;
+                                AllCells[x, currentMovement.Y].X += BOXESSIZE;
                             }
                         }
                         else if (currentDirection == 4)
@@ -152,7 +152,7 @@ namespace JalmeNex
                             {
                                 if (x > 0)
                                     AllColors[x, currentMovement.Y] = AllColors[x - 1, currentMovement.Y];
-                                AllCells[x, currentMovement.Y].X -= 80;
+                                AllCells[x, currentMovement.Y].X -= BOXESSIZE;
                             }
                         }
 
@@ -176,26 +176,26 @@ namespace JalmeNex
                     {
                         // Directions 1 and 2 move a column up or down. Directions 3 and 4 move a
                         // row left or right.
-                        movementAmount += 1;
+                        movementAmount += MOVEMENTINCREMENT;
                         if (currentDirection == 1)
                         {
                             for (int y = 0; y < BOXESHEIGHT; y++)
-                                AllCells[currentMovement.X, y].Y -= 1;
+                                AllCells[currentMovement.X, y].Y -= MOVEMENTINCREMENT;
                         }
                         else if (currentDirection == 2)
                         {
                             for (int y = 0; y < BOXESHEIGHT; y++)
-                                AllCells[currentMovement.X, y].Y += 1;
+                                AllCells[currentMovement.X, y].Y += MOVEMENTINCREMENT;
                         }
                         else if (currentDirection == 3)
                         {
                             for (int x = 0; x < BOXESWIDTH; x++)
-                                AllCells[x, currentMovement.Y].X -= 1;
+                                AllCells[x, currentMovement.Y].X -= MOVEMENTINCREMENT;
                         }
                         else if (currentDirection == 4)
                         {
                             for (int x = 0; x < BOXESWIDTH; x++)
-                                AllCells[x, currentMovement.Y].X += 1;
+                                AllCells[x, currentMovement.Y].X += MOVEMENTINCREMENT;
                         }
                     }
             }
