@@ -3,10 +3,10 @@ namespace JalmeNex
     partial class Map
     {
         /// <summary>
-        /// Lays out level newlevel on mapBase and returns that level's flag. mapBase is indexed 0
+        /// Lays out level newlevel on mapBase and returns that level's condition. mapBase is indexed 0
         /// to 9 on both axes. -1 fills everything outside the play area. -2 cells appear only
         /// inside it. Positive numbers are piece ids, and all cells sharing an id in one layout
-        /// form one piece. The flag is 2 for levels 3, 10, 22 and 41, and 1 for levels 2, 7, 13,
+        /// form one piece. The condition is 2 for levels 3, 10, 22 and 41, and 1 for levels 2, 7, 13,
         /// 17, 24, 26, 33, 38, 42 and 47. It is 0 for every other level, including any number
         /// outside 0 to 50. campaign never affects the layout; it is only passed on to
         /// setuppositions together with newlevel.
@@ -17,10 +17,10 @@ namespace JalmeNex
             // parameter. Moving it later would make every check compare against the previous
             // level's number.
             level = newlevel;
-            // This 0 is the only value returned by the many layouts that never assign done (6, 8,
-            // 9, 11, 12 and most later ones). Changing the default changes the flag for all of
+            // This 0 is the only value returned by the many layouts that never assign condition (6, 8,
+            // 9, 11, 12 and most later ones). Changing the default changes the condition for all of
             // them at once, not just for the layouts that set 0 explicitly.
-            int done = 0;
+            int condition = 0;
             // For levels 0 to 50, every cell with both indices 0 to 9 is written again below. So
             // whatever this leaves in that part of mapBase survives only when the level number
             // matches no block, for example a negative number or 51 and above. In that case
@@ -29,7 +29,7 @@ namespace JalmeNex
 
             // Level 0, rows 3 to 6 by columns 3 to 6: 1 1 1 1 / 2 1 1 3 / 2 4 4 3 / 4 4 4 4.
             // Pieces 1 and 4 have six cells each, and 2 and 3 are two-cell columns. Every cell of
-            // the 4 by 4 area is taken. Flag 0, the same as the default.
+            // the 4 by 4 area is taken. Condition 0, the same as the default.
             if (level == 0)
             {
                 // Cells are written in groups by the second index, each group running the first
@@ -149,13 +149,13 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 0;
+                condition = 0;
             }
 
 
 
             // Level 1, rows 3 to 6 by columns 3 to 6: 1 2 2 3 / 1 4 4 3 / 1 4 4 3 / 1 5 5 3.
-            // Pieces 1 and 3 are four-cell columns, 2 and 5 two-cell bars, and 4 a 2 by 2. Flag 0.
+            // Pieces 1 and 3 are four-cell columns, 2 and 5 two-cell bars, and 4 a 2 by 2. Condition 0.
             if (level == 1)
             {
                 mapBase[0, 0] = -1;
@@ -268,14 +268,14 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 0;
+                condition = 0;
             }
 
 
 
             // Level 2, rows 2 to 6 by columns 2 to 6: 1 1 1 1 1 / 2 2 3 4 4 / 2 3 3 3 6 / 5 5 3 6
             // 6 / 7 7 7 7 7. Piece 3 is a five-cell plus centred at column 4, row 4. Pieces 2 and
-            // 6 are three-cell L shapes. Flag 1.
+            // 6 are three-cell L shapes. Condition 1.
             if (level == 2)
             {
                 mapBase[0, 0] = -1;
@@ -388,13 +388,13 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 1;
+                condition = 1;
             }
 
 
             // Level 3, rows 2 to 6 by columns 2 to 6: 1 2 2 2 3 / 1 1 4 3 3 / 1 1 4 5 5 / 6 6 4 5
             // 5 / 6 7 7 7 5. Piece 4 is a three-cell column in the middle, and 1 and 5 have five
-            // cells each. Flag 2.
+            // cells each. Condition 2.
             if (level == 3)
             {
                 mapBase[0, 0] = -1;
@@ -507,12 +507,12 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 2;
+                condition = 2;
             }
 
 
             // Level 4, rows 3 to 6 by columns 3 to 6: 1 2 2 3 / 1 2 2 3 / 4 5 5 6 / 4 5 5 6. Two 2
-            // by 2 pieces in the middle, with two-cell columns on both sides. Flag 0.
+            // by 2 pieces in the middle, with two-cell columns on both sides. Condition 0.
             if (level == 4)
             {
                 mapBase[0, 0] = -1;
@@ -625,13 +625,13 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 0;
+                condition = 0;
             }
 
 
             // Level 5, rows 2 to 6 by columns 2 to 6: 1 2 2 2 3 / 1 4 4 4 3 / -2 -2 4 -2 -2 / 5 4
             // 4 4 7 / 5 6 6 6 7. Piece 4 has seven cells, and its top and bottom bars join only
-            // through the single cell at column 4, row 4 between the -2 pairs. Flag 0.
+            // through the single cell at column 4, row 4 between the -2 pairs. Condition 0.
             if (level == 5)
             {
                 mapBase[0, 0] = -1;
@@ -744,13 +744,13 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 0;
+                condition = 0;
             }
 
 
             // Level 6, rows 3 to 6 by columns 3 to 6: 1 1 2 2 / 1 3 4 4 / 3 3 4 6 / 5 5 6 6.
             // Pieces 1, 3, 4 and 6 are three-cell L shapes, and 2 and 5 are two-cell bars. No
-            // flag, so 0.
+            // condition, so 0.
             if (level == 6)
             {
                 mapBase[0, 0] = -1;
@@ -866,7 +866,7 @@ namespace JalmeNex
 
 
             // Level 7, rows 3 to 6 by columns 3 to 6: four 2 by 2 pieces, 1 and 2 on top and 3 and
-            // 4 below. Flag 1.
+            // 4 below. Condition 1.
             if (level == 7)
             {
                 mapBase[0, 0] = -1;
@@ -979,12 +979,12 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 1;
+                condition = 1;
             }
 
 
             // Level 8, rows 2 to 6 by columns 2 to 6: 1 2 2 2 3 / 1 1 2 3 3 / 4 4 5 6 6 / 7 7 8 9
-            // 9 / 7 8 8 8 9. That gives 9 pieces; 5 is a single cell at column 4, row 4. No flag,
+            // 9 / 7 8 8 8 9. That gives 9 pieces; 5 is a single cell at column 4, row 4. No condition,
             // so 0.
             if (level == 8)
             {
@@ -1101,7 +1101,7 @@ namespace JalmeNex
 
 
             // Level 9, rows 3 to 6 by columns 1 to 7: 1 1 2 2 2 3 3 / 1 1 4 4 4 3 3 / 5 5 4 4 4 7
-            // 7 / 5 5 6 6 6 7 7. Column 8 stays -1 here while column 1 is open. No flag, so 0.
+            // 7 / 5 5 6 6 6 7 7. Column 8 stays -1 here while column 1 is open. No condition, so 0.
             if (level == 9)
             {
                 mapBase[0, 0] = -1;
@@ -1218,7 +1218,7 @@ namespace JalmeNex
 
             // Level 10, rows 2 to 6 by columns 2 to 6: 1 1 2 3 3 / 1 2 2 2 3 / 4 4 4 4 4 / 5 6 6 6
             // 7 / 5 5 6 7 7. Piece 4 spans the full width of row 4, splitting the area in two.
-            // Flag 2.
+            // Condition 2.
             if (level == 10)
             {
                 mapBase[0, 0] = -1;
@@ -1331,12 +1331,12 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 2;
+                condition = 2;
             }
 
 
             // Level 11, rows 2 to 7 by columns 3 to 6: 1 1 1 1 / 2 2 3 3 / 2 2 3 3 / 4 4 5 5 / 4 4
-            // 5 5 / 6 6 6 6. No flag, so 0.
+            // 5 5 / 6 6 6 6. No condition, so 0.
             if (level == 11)
             {
                 mapBase[0, 0] = -1;
@@ -1453,7 +1453,7 @@ namespace JalmeNex
 
             // Level 12, rows 2 to 7 by columns 2 to 7: 1 2 2 2 2 3 / 1 -2 4 4 -2 3 / 1 -2 4 4 -2 3
             // / 5 -2 7 7 -2 8 / 5 -2 7 7 -2 8 / 5 6 6 6 6 8. The -2 cells fill columns 3 and 6
-            // from row 3 to row 6, boxing the 2 by 2 pieces 4 and 7 in from the sides. No flag, so
+            // from row 3 to row 6, boxing the 2 by 2 pieces 4 and 7 in from the sides. No condition, so
             // 0.
             if (level == 12)
             {
@@ -1571,7 +1571,7 @@ namespace JalmeNex
 
             // Level 13, rows 2 to 6 by columns 2 to 6: 1 2 2 2 3 / 1 4 5 6 3 / 4 4 5 6 6 / 7 4 5 6
             // 9 / 7 8 8 8 9. Piece 5 is a three-cell column down the middle, flanked by the
-            // four-cell pieces 4 and 6. Flag 1.
+            // four-cell pieces 4 and 6. Condition 1.
             if (level == 13)
             {
                 mapBase[0, 0] = -1;
@@ -1684,12 +1684,12 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 1;
+                condition = 1;
             }
 
 
             // Level 14, rows 2 to 7 by columns 3 to 6: 1 1 2 2 / 1 3 4 2 / 3 3 4 4 / 5 5 6 6 / 7 5
-            // 6 8 / 7 7 8 8. That gives 8 pieces of three cells each. No flag, so 0.
+            // 6 8 / 7 7 8 8. That gives 8 pieces of three cells each. No condition, so 0.
             if (level == 14)
             {
                 mapBase[0, 0] = -1;
@@ -1806,7 +1806,7 @@ namespace JalmeNex
 
             // Level 15, rows 2 to 7 by columns 2 to 7: 1 2 2 2 2 3 / 1 1 4 4 3 3 / -2 -2 5 5 -2 -2
             // / -2 -2 5 5 -2 -2 / 7 7 6 6 9 9 / 7 8 8 8 8 9. Rows 4 and 5 are open only in columns
-            // 4 and 5, which piece 5 fills. No flag, so 0.
+            // 4 and 5, which piece 5 fills. No condition, so 0.
             if (level == 15)
             {
                 mapBase[0, 0] = -1;
@@ -1922,7 +1922,7 @@ namespace JalmeNex
 
 
             // Level 16, rows 3 to 6 by columns 2 to 7: 1 2 2 2 2 3 / 1 1 4 4 3 3 / 5 5 4 4 7 7 / 5
-            // 6 6 6 6 7. No flag, so 0.
+            // 6 6 6 6 7. No condition, so 0.
             if (level == 16)
             {
                 mapBase[0, 0] = -1;
@@ -2038,7 +2038,7 @@ namespace JalmeNex
 
 
             // Level 17, rows 2 to 7 by columns 3 to 6: each row is one four-cell bar, ids 1 to 6
-            // from top to bottom. Flag 1.
+            // from top to bottom. Condition 1.
             if (level == 17)
             {
                 mapBase[0, 0] = -1;
@@ -2151,7 +2151,7 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 1;
+                condition = 1;
             }
 
 
@@ -2159,7 +2159,7 @@ namespace JalmeNex
 
             // Level 18, rows 2 to 7 by columns 2 to 7: 1 2 2 2 2 3 / 1 4 4 5 5 3 / 6 4 9 9 5 10 /
             // 6 7 9 9 8 10 / 11 7 7 8 8 13 / 11 12 12 12 12 13. That gives 13 pieces around the 2
-            // by 2 piece 9. No flag, so 0.
+            // by 2 piece 9. No condition, so 0.
             if (level == 18)
             {
                 mapBase[0, 0] = -1;
@@ -2276,7 +2276,7 @@ namespace JalmeNex
 
             // Level 19, rows 2 to 7 by columns 3 to 6: 1 2 3 4 / 1 2 3 4 / 1 -2 3 -2 / -2 6 -2 8 /
             // 5 6 7 8 / 5 6 7 8. The -2 cells alternate in rows 4 and 5, so no column is open from
-            // top to bottom. No flag, so 0.
+            // top to bottom. No condition, so 0.
             if (level == 19)
             {
                 mapBase[0, 0] = -1;
@@ -2393,7 +2393,7 @@ namespace JalmeNex
 
             // Level 20, rows 1 to 8 by columns 2 to 7: 1 2 2 2 2 3 / 1 2 2 2 2 3 / 1 4 4 4 4 3 / 1
             // 5 5 5 5 3 / 6 5 5 5 5 8 / 6 7 7 7 7 8 / 6 9 9 9 9 8 / 6 9 9 9 9 8. Four-cell columns
-            // 1, 3, 6 and 8 line both sides. No flag, so 0.
+            // 1, 3, 6 and 8 line both sides. No condition, so 0.
             if (level == 20)
             {
                 mapBase[0, 0] = -1;
@@ -2510,7 +2510,7 @@ namespace JalmeNex
 
             // Level 21, rows 3 to 6 by columns 1 to 8: 1 1 2 2 3 3 4 4 / 1 1 2 7 8 3 4 4 / 1 1 5 7
             // 8 6 4 4 / 1 1 5 5 6 6 4 4. Pieces 1 and 4 are 2 by 4 blocks at each side. Pieces 7
-            // and 8 are two-cell columns in the middle. No flag, so 0.
+            // and 8 are two-cell columns in the middle. No condition, so 0.
             if (level == 21)
             {
                 mapBase[0, 0] = -1;
@@ -2626,7 +2626,7 @@ namespace JalmeNex
 
 
             // Level 22, rows 1 to 8 by columns 3 to 6: 1 1 1 1 / 2 2 3 3 / 2 2 3 3 / 4 4 4 4 / 4 4
-            // 4 4 / 5 5 6 6 / 5 5 6 6 / 7 7 7 7. Flag 2.
+            // 4 4 / 5 5 6 6 / 5 5 6 6 / 7 7 7 7. Condition 2.
             if (level == 22)
             {
                 mapBase[0, 0] = -1;
@@ -2739,14 +2739,14 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 2;
+                condition = 2;
             }
 
 
             // Level 23, rows 1 to 8 by columns 1 to 8: -2 -2 1 1 1 1 -2 -2 / -2 -2 1 1 1 1 -2 -2 /
             // 2 2 2 3 3 4 4 4 / 5 5 5 3 3 7 7 7 / 5 5 5 6 6 7 7 7 / 8 8 8 6 6 9 9 9 / -2 -2 10 10
             // 10 10 -2 -2 / -2 -2 10 10 10 10 -2 -2. Each corner is a 2 by 2 of -2. That gives 10
-            // pieces. No flag, so 0.
+            // pieces. No condition, so 0.
             if (level == 23)
             {
                 mapBase[0, 0] = -1;
@@ -2863,7 +2863,7 @@ namespace JalmeNex
 
             // Level 24, rows 1 to 8 by columns 2 to 7: 1 1 2 2 3 3 / 1 1 2 2 3 3 / 4 5 5 6 6 7 / 4
             // 5 11 11 6 7 / 8 9 11 11 10 12 / 8 9 9 10 10 12 / 13 13 14 14 15 15 / 13 13 14 14 15
-            // 15. That gives 15 pieces, with the 2 by 2 piece 11 in the centre. Flag 1.
+            // 15. That gives 15 pieces, with the 2 by 2 piece 11 in the centre. Condition 1.
             if (level == 24)
             {
                 mapBase[0, 0] = -1;
@@ -2976,13 +2976,13 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 1;
+                condition = 1;
             }
 
 
             // Level 25, rows 1 to 8 by columns 2 to 7: rows 1 and 2 are all piece 1 and rows 7 and
             // 8 all piece 6. Rows 3 to 6 are 2 2 3 3 5 5 / 2 2 3 3 5 5 / 2 2 4 4 5 5 / 2 2 4 4 5
-            // 5. No flag, so 0.
+            // 5. No condition, so 0.
             if (level == 25)
             {
                 mapBase[0, 0] = -1;
@@ -3099,7 +3099,7 @@ namespace JalmeNex
 
             // Level 26, rows 1 to 8 by columns 1 to 8: 1 1 2 2 2 2 4 4 / 1 1 3 3 3 3 4 4 / 1 1 3 3
             // 3 3 4 4 / 5 5 6 6 7 7 8 8 / 5 5 6 6 7 7 8 8 / 9 9 10 10 10 10 11 11 / 9 9 10 10 10
-            // 10 11 11 / 9 9 12 12 12 12 11 11. Flag 1.
+            // 10 11 11 / 9 9 12 12 12 12 11 11. Condition 1.
             if (level == 26)
             {
                 mapBase[0, 0] = -1;
@@ -3212,13 +3212,13 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 1;
+                condition = 1;
             }
 
 
             // Level 27, rows 1 to 8 by columns 3 to 6: 1 1 2 2 / 1 1 2 2 / then four rows of 3 -2
             // -2 6 / then 4 4 5 5 twice. Pieces 3 and 6 are four-cell columns on either side of a
-            // 2 by 4 block of -2. No flag, so 0.
+            // 2 by 4 block of -2. No condition, so 0.
             if (level == 27)
             {
                 mapBase[0, 0] = -1;
@@ -3335,7 +3335,7 @@ namespace JalmeNex
 
             // Level 28, rows 1 to 8 by columns 2 to 7: 1 1 1 1 1 1 / 2 2 2 -2 -2 -2 / 2 2 2 -2 -2
             // -2 / 3 3 3 4 4 4 / 3 3 3 4 4 4 / -2 -2 -2 5 5 5 / -2 -2 -2 5 5 5 / 6 6 6 6 6 6. The
-            // -2 blocks sit on opposite sides in the upper and lower halves. No flag, so 0.
+            // -2 blocks sit on opposite sides in the upper and lower halves. No condition, so 0.
             if (level == 28)
             {
                 mapBase[0, 0] = -1;
@@ -3452,7 +3452,7 @@ namespace JalmeNex
 
             // Level 29, rows 1 to 8 by columns 2 to 7: 1 2 2 2 2 3 / 1 1 4 4 3 3 / 6 6 5 5 8 8 / 6
             // 6 7 7 8 8 / 9 9 7 7 11 11 / 9 9 10 10 11 11 / 12 12 13 13 14 14 / 12 15 15 15 15 14.
-            // That gives 15 pieces. No flag, so 0.
+            // That gives 15 pieces. No condition, so 0.
             if (level == 29)
             {
                 mapBase[0, 0] = -1;
@@ -3570,7 +3570,7 @@ namespace JalmeNex
 
             // Level 30, rows 1 to 8 by columns 1 to 8: rows 1 to 3 are -2 -2 1 1 2 2 -2 -2; rows 4
             // and 5 are 3 3 3 -2 -2 4 4 4; rows 6 to 8 are -2 -2 6 6 5 5 -2 -2. That gives 6
-            // pieces; ids 5 and 6 sit right to left in the bottom band. No flag, so 0.
+            // pieces; ids 5 and 6 sit right to left in the bottom band. No condition, so 0.
             if (level == 30)
             {
                 mapBase[0, 0] = -1;
@@ -3687,7 +3687,7 @@ namespace JalmeNex
 
 
             // Level 31, rows 1 to 8 by columns 2 to 7: rows 1 to 3 are 1 1 2 2 3 3; row 4 is 4 4 4
-            // 5 5 5; row 5 is 6 6 6 7 7 7; rows 6 to 8 are 8 8 9 9 10 10. No flag, so 0.
+            // 5 5 5; row 5 is 6 6 6 7 7 7; rows 6 to 8 are 8 8 9 9 10 10. No condition, so 0.
             if (level == 31)
             {
                 mapBase[0, 0] = -1;
@@ -3795,7 +3795,7 @@ namespace JalmeNex
 
 
             // Level 32, rows 1 to 8 by columns 3 to 6: rows 1 to 3 are 1 1 2 2; rows 4 and 5 are 3
-            // 3 3 3; rows 6 to 8 are 4 4 5 5. No flag, so 0.
+            // 3 3 3; rows 6 to 8 are 4 4 5 5. No condition, so 0.
             if (level == 32)
             {
                 mapBase[0, 0] = -1;
@@ -3905,7 +3905,7 @@ namespace JalmeNex
             // Level 33, rows 1 to 8 by columns 1 to 8: 1 1 2 2 2 2 4 4 / 1 1 3 2 2 3 4 4 / 1 1 3 3
             // 3 3 4 4 / 5 5 5 5 6 6 6 6 / 5 5 5 5 6 6 6 6 / 7 7 8 8 8 8 9 9 / 7 7 8 10 10 8 9 9 /
             // 7 7 10 10 10 10 9 9. Piece 3 is a U opening upward around the lower half of piece 2,
-            // and piece 8 is an upside-down U over piece 10. Flag 1.
+            // and piece 8 is an upside-down U over piece 10. Condition 1.
             if (level == 33)
             {
                 mapBase[0, 0] = -1;
@@ -4009,13 +4009,13 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 1;
+                condition = 1;
             }
 
 
             // Level 34, rows 1 to 8 by columns 2 to 7: -2 1 1 1 1 -2 twice / 2 2 -2 -2 6 6 twice /
             // 3 3 -2 -2 5 5 twice / -2 4 4 4 4 -2 twice. The -2 cells occupy the corners of the
-            // outer ring and a 2 by 4 strip down the middle. No flag, so 0.
+            // outer ring and a 2 by 4 strip down the middle. No condition, so 0.
             if (level == 34)
             {
                 mapBase[0, 0] = -1;
@@ -4131,7 +4131,7 @@ namespace JalmeNex
 
 
             // Level 35, rows 1 to 8 by columns 3 to 6: 1 1 1 1 / -2 2 2 -2 / -2 2 2 -2 / 3 3 3 3 /
-            // 3 3 3 3 / -2 4 4 -2 / -2 4 4 -2 / 5 5 5 5. No flag, so 0.
+            // 3 3 3 3 / -2 4 4 -2 / -2 4 4 -2 / 5 5 5 5. No condition, so 0.
             if (level == 35)
             {
                 mapBase[0, 0] = -1;
@@ -4247,7 +4247,7 @@ namespace JalmeNex
 
 
             // Level 36, rows 1 to 8 by columns 1 to 8: rows 1 to 3 are 1 1 2 2 3 3 4 4; rows 4 and
-            // 5 are 5 5 5 6 6 7 7 7; rows 6 to 8 are 8 8 9 9 10 10 11 11. No flag, so 0.
+            // 5 are 5 5 5 6 6 7 7 7; rows 6 to 8 are 8 8 9 9 10 10 11 11. No condition, so 0.
             if (level == 36)
             {
                 mapBase[0, 0] = -1;
@@ -4364,7 +4364,7 @@ namespace JalmeNex
 
             // Level 37, rows 1 to 8 by columns 3 to 6: 1 1 2 2 / 1 3 3 2 / 3 3 3 3 / -2 4 4 -2 /
             // -2 4 4 -2 / 5 5 5 5 / 6 5 5 7 / 6 6 7 7. Pieces 3 and 5 each have six cells,
-            // mirrored about the -2 rows. No flag, so 0.
+            // mirrored about the -2 rows. No condition, so 0.
             if (level == 37)
             {
                 mapBase[0, 0] = -1;
@@ -4480,7 +4480,7 @@ namespace JalmeNex
 
 
             // Level 38, rows 1 to 8 by columns 3 to 6: rows 1 and 2 are piece 1, rows 3 and 4 are
-            // 2 2 3 3, rows 5 and 6 are 4 4 5 5, and rows 7 and 8 are piece 6. Flag 1.
+            // 2 2 3 3, rows 5 and 6 are 4 4 5 5, and rows 7 and 8 are piece 6. Condition 1.
             if (level == 38)
             {
                 mapBase[0, 0] = -1;
@@ -4593,13 +4593,13 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 1;
+                condition = 1;
             }
 
 
             // Level 39, rows 1 to 8 by columns 1 to 8: -2 -2 1 1 1 1 2 2 twice / 3 3 4 4 4 -2 -2
             // -2 twice / -2 -2 -2 5 5 5 6 6 twice / 7 7 8 8 8 8 -2 -2 twice. Each two-row band has
-            // its -2 cells at a different end. No flag, so 0.
+            // its -2 cells at a different end. No condition, so 0.
             if (level == 39)
             {
                 mapBase[0, 0] = -1;
@@ -4718,7 +4718,7 @@ namespace JalmeNex
             // Level 40, rows 1 to 8 by columns 1 to 8: 1 1 -2 -2 -2 -2 7 7 / 1 1 -2 -2 -2 -2 7 7 /
             // 2 2 -2 -2 -2 -2 8 8 / 2 2 5 5 6 6 8 8 / 3 3 5 5 6 6 9 9 / 3 3 -2 -2 -2 -2 9 9 / 4 4
             // -2 -2 -2 -2 10 10 / 4 4 -2 -2 -2 -2 10 10. The middle four columns are -2 except
-            // rows 4 and 5. That gives 10 pieces, all 2 by 2. Flag 0.
+            // rows 4 and 5. That gives 10 pieces, all 2 by 2. Condition 0.
             if (level == 40)
             {
                 mapBase[0, 0] = -1;
@@ -4821,7 +4821,7 @@ namespace JalmeNex
                 mapBase[7, 9] = -1;
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
-                done = 0;
+                condition = 0;
             }
 
 
@@ -4830,7 +4830,7 @@ namespace JalmeNex
             // only in rows 2 to 7. Row 1: 2 2 3 3. Rows 2 to 7 (columns 1 to 8): 1 -2 2 2 3 3 -2 7
             // / 1 -2 2 2 3 3 -2 7 / 1 -2 4 4 4 4 -2 7 / 1 -2 4 4 4 4 -2 7 / 1 -2 5 5 6 6 -2 7 / 1
             // -2 5 5 6 6 -2 7. Row 8: 5 5 6 6. Pieces 1 and 7 are six-cell columns, each walled
-            // off from the middle by a column of -2. Flag 2.
+            // off from the middle by a column of -2. Condition 2.
             if (level == 41)
             {
                 mapBase[0, 0] = -1;
@@ -4934,7 +4934,7 @@ namespace JalmeNex
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
 
-                done = 2;
+                condition = 2;
             }
 
 
@@ -4942,7 +4942,7 @@ namespace JalmeNex
             // Level 42, rows 1 to 8 by columns 1 to 8: 1 1 2 2 2 2 3 3 / 4 4 4 5 5 6 6 6 / 4 4 4 5
             // 5 6 6 6 / 7 -2 -2 5 5 -2 -2 8 / 7 -2 -2 9 9 -2 -2 8 / 10 10 10 9 9 11 11 11 / 10 10
             // 10 9 9 11 11 11 / 12 12 13 13 13 13 14 14. Pieces 5 and 9 are six-cell columns
-            // meeting between the -2 blocks. Flag 1.
+            // meeting between the -2 blocks. Condition 1.
             if (level == 42)
             {
                 mapBase[0, 0] = -1;
@@ -5045,7 +5045,7 @@ namespace JalmeNex
                 mapBase[7, 9] = -1;
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
-                done = 1;
+                condition = 1;
             }
 
 
@@ -5053,7 +5053,7 @@ namespace JalmeNex
             // Level 43, rows 1 to 8 by columns 2 to 7: 1 1 1 2 2 3 / 1 1 1 4 2 3 / 5 5 5 4 4 3 / 5
             // 5 5 4 9 3 / 6 5 8 9 9 9 / 6 8 8 9 9 9 / 6 7 8 10 10 10 / 6 7 7 10 10 10. Piece 9 has
             // seven cells, with a one-cell stub at column 6, row 4 above a 3 by 2 block. Pieces 3
-            // and 6 are four-cell columns. Flag 0.
+            // and 6 are four-cell columns. Condition 0.
             if (level == 43)
             {
                 mapBase[0, 0] = -1;
@@ -5156,7 +5156,7 @@ namespace JalmeNex
                 mapBase[7, 9] = -1;
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
-                done = 0;
+                condition = 0;
             }
 
 
@@ -5165,7 +5165,7 @@ namespace JalmeNex
             // 3, 7 and 8, and rows 1, 4, 5 and 6 are open only in columns 3 to 6. Row 1 (columns 3
             // to 6): 2 1 1 3. Rows 2 and 3 (columns 2 to 7): 11 2 2 3 3 12 / 11 4 4 5 5 12. Rows 4
             // to 6 (columns 3 to 6): 4 4 5 5 / 6 6 7 7 / 6 6 7 7. Rows 7 and 8 (columns 2 to 7):
-            // 13 8 8 9 9 14 / 13 8 10 10 9 14. That gives 14 pieces. No flag, so 0.
+            // 13 8 8 9 9 14 / 13 8 10 10 9 14. That gives 14 pieces. No condition, so 0.
             if (level == 44)
             {
                 mapBase[0, 0] = -1;
@@ -5274,7 +5274,7 @@ namespace JalmeNex
 
             // Level 45, rows 1 to 8 by columns 1 to 8: 1 1 2 2 2 2 3 3 twice / 1 1 -2 -2 -2 -2 3 3
             // twice / 6 6 -2 -2 -2 -2 4 4 twice / 6 6 5 5 5 5 4 4 twice. A 4 by 4 block of -2
-            // fills the centre, and six pieces run around it. Flag 0.
+            // fills the centre, and six pieces run around it. Condition 0.
             if (level == 45)
             {
                 mapBase[0, 0] = -1;
@@ -5377,7 +5377,7 @@ namespace JalmeNex
                 mapBase[7, 9] = -1;
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
-                done = 0;
+                condition = 0;
             }
 
 
@@ -5385,7 +5385,7 @@ namespace JalmeNex
             // Level 46, rows 1 to 8 by columns 1 to 8: 1 1 1 -2 2 2 3 3 / 4 -2 -2 -2 -2 -2 -2 5 /
             // 4 -2 -2 -2 -2 -2 -2 5 / 4 6 6 6 7 7 7 5 / 8 6 6 6 7 7 7 9 / 8 -2 -2 -2 -2 -2 -2 9 /
             // 8 -2 -2 -2 -2 -2 -2 9 / 10 10 11 11 -2 12 12 12. That gives 12 pieces, with single
-            // -2 cells in rows 1 and 8 as well as the two -2 bands. No flag, so 0.
+            // -2 cells in rows 1 and 8 as well as the two -2 bands. No condition, so 0.
             if (level == 46)
             {
                 mapBase[0, 0] = -1;
@@ -5494,7 +5494,7 @@ namespace JalmeNex
 
             // Level 47, rows 1 to 8 by columns 3 to 6: 1 1 1 1 / three rows of -2 2 2 -2 / three
             // rows of -2 3 3 -2 / 4 4 4 4. Pieces 2 and 3 are 2 by 3 blocks in a channel two cells
-            // wide. Flag 1.
+            // wide. Condition 1.
             if (level == 47)
             {
                 mapBase[0, 0] = -1;
@@ -5597,7 +5597,7 @@ namespace JalmeNex
                 mapBase[7, 9] = -1;
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
-                done = 1;
+                condition = 1;
             }
 
             // Level 48, rows 1 to 8 by columns 1 to 8: 1 1 2 2 2 2 3 3 / 1 -2 -2 -2 -2 -2 -2 3 / 8
@@ -5605,7 +5605,7 @@ namespace JalmeNex
             // 15 -2 4 / 7 -2 -2 -2 -2 -2 -2 5 / 7 7 6 6 6 6 5 5. The ids used are 1 to 8 and 13 to
             // 15, so the largest id here is 15 while only 11 pieces exist. Piece 15 is a 4 by 4
             // block covering 16 cells. Pieces 14 and 13 are two-cell bars touching it on the left
-            // and right, and -2 cells ring most of its edge. Flag 0.
+            // and right, and -2 cells ring most of its edge. Condition 0.
             if (level == 48)
             {
                 mapBase[0, 0] = -1;
@@ -5708,7 +5708,7 @@ namespace JalmeNex
                 mapBase[7, 9] = -1;
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
-                done = 0;
+                condition = 0;
             }
 
             // Level 49. The play area is not a rectangle. Rows 1 to 3 are open in columns 1 to 6,
@@ -5716,7 +5716,7 @@ namespace JalmeNex
             // 1 1 2 2 3 3 / 1 1 2 2 3 3 / 1 1 4 4 5 5. Rows 4 and 5 (columns 3 to 6): 4 -2 -2 5 /
             // 6 -2 -2 7. Rows 6 to 8 (columns 3 to 8): 6 6 7 7 10 10 / 8 8 9 9 10 10 / 8 8 9 9 10
             // 10. That gives 10 pieces; pieces 4 to 7 are three-cell L shapes around the two -2
-            // pairs. No flag, so 0.
+            // pairs. No condition, so 0.
             if (level == 49)
             {
                 mapBase[0, 0] = -1;
@@ -5822,7 +5822,7 @@ namespace JalmeNex
             }
 
             // Level 50 writes exactly the same cells as level 0: rows 3 to 6 by columns 3 to 6, 1
-            // 1 1 1 / 2 1 1 3 / 2 4 4 3 / 4 4 4 4, with the rest -1. Its flag is also 0. Editing
+            // 1 1 1 / 2 1 1 3 / 2 4 4 3 / 4 4 4 4, with the rest -1. Its condition is also 0. Editing
             // one of the two layouts does not change the other.
             if (level == 50)
             {
@@ -5926,17 +5926,17 @@ namespace JalmeNex
                 mapBase[7, 9] = -1;
                 mapBase[8, 9] = -1;
                 mapBase[9, 9] = -1;
-                done = 0;
+                condition = 0;
             }
 
             // This runs for every level number, including ones with no layout above. By this point
             // mapBase holds the complete layout for this level. It gets newlevel, which equals
-            // level after the assignment at the top. done is a local that is not passed in, so
-            // nothing this call does can change the returned flag.
+            // level after the assignment at the top. condition is a local that is not passed in, so
+            // nothing this call does can change the returned condition.
             setuppositions(campaign, newlevel);
             // Returns 0, 1 or 2. No other value can come out, because the layouts assign only
             // those three numbers.
-            return done;
+            return condition;
         }
     }
 }
