@@ -318,15 +318,15 @@ namespace JalmeNex
                                 if (pieceselected == -1)
                                 {
                                     map.clearMovementmap();
-                                    int pec;
+                                    int piece;
                                     // Piece codes are 0-12. The loop finds the code under the
                                     // cursor and breaks on the first match. It behaves like a
                                     // lookup of a code in that range.
-                                    for (pec = 0; pec < 13; pec++)
+                                    for (piece = 0; piece < 13; piece++)
                                     {
-                                        if (map.getpiecebyposition(curserposition.X, curserposition.Y) == pec)
+                                        if (map.getpiecebyposition(curserposition.X, curserposition.Y) == piece)
                                         {
-                                            pieceselected = pec;
+                                            pieceselected = piece;
 
                                             menuoption = 1;
                                             // Code 0 is treated as selected only on player
@@ -337,7 +337,7 @@ namespace JalmeNex
                                             {
                                                 pieceselected = -1;
                                             }
-                                            map.setpiecemovement(pec, curserposition.X, curserposition.Y);
+                                            map.setpiecemovement(piece, curserposition.X, curserposition.Y);
                                             break;
                                         }
                                     }
@@ -560,14 +560,14 @@ namespace JalmeNex
                                 if (pieceselected == -1)
                                 {
                                     map.clearMovementmap();
-                                    int piec;
-                                    for (piec = 0; piec < 13; piec++)
+                                    int piece;
+                                    for (piece = 0; piece < 13; piece++)
                                     {
-                                        if (map.getpiecebyposition(curserposition.X, curserposition.Y) == piec)
+                                        if (map.getpiecebyposition(curserposition.X, curserposition.Y) == piece)
                                         {
                                             // Player one cannot select code 1, or codes 7 and up,
                                             // in this handler.
-                                            if (piec != 1 && piec < 7)
+                                            if (piece != 1 && piece < 7)
                                             {
                                                 // tutorial > 1 holds only while a lesson is running.
                                                 // Every completed board action in a lesson moves it
@@ -576,13 +576,13 @@ namespace JalmeNex
                                                 {
                                                     tutorial++;
                                                 }
-                                                pieceselected = piec;
+                                                pieceselected = piece;
                                                 menuoption = 1;
                                                 if (pieceselected == 0 && map.getAllegiance(curserposition.X, curserposition.Y) != 1)
                                                 {
                                                     pieceselected = -1;
                                                 }
-                                                map.setpiecemovement(piec, curserposition.X, curserposition.Y);
+                                                map.setpiecemovement(piece, curserposition.X, curserposition.Y);
 
                                                 break;
                                             }
@@ -593,10 +593,10 @@ namespace JalmeNex
                                 {
                                     if (pieceselected > 0)
                                     {
-                                        int x;
+                                        int movement;
                                         // makemovement returns 2 for a move that plays the attack
                                         // sound. Any positive value ends the selection.
-                                        if ((x = map.makemovement(pieceselected, curserposition.X, curserposition.Y)) > 0)
+                                        if ((movement = map.makemovement(pieceselected, curserposition.X, curserposition.Y)) > 0)
                                         {
                                             if (tutorial > 1)
                                             {
@@ -604,7 +604,7 @@ namespace JalmeNex
                                             }
                                             pieceselected = -1;
                                         }
-                                        if (x == 2)
+                                        if (movement == 2)
                                         {
                                             if(soundison)
                                                 soundBank.PlayCue("AudioAttack");
